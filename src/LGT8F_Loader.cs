@@ -72,15 +72,15 @@ namespace LST8F_FlashLoader
 
                 // $path is replaced before $port, so a "$port" inside the file path would also be
                 // substituted.
-                string namePath = (dudeCmd.Replace("$device", device));
-                namePath = namePath.Replace("$baude", BaudeCB.Text);
-                namePath = namePath.Replace("$path", filePath);
-                namePath = namePath.Replace("$port", PortCB.Text);
+                string arguments = dudeCmd.Replace("$device", device);
+                arguments = arguments.Replace("$baude", BaudeCB.Text);
+                arguments = arguments.Replace("$path", filePath);
+                arguments = arguments.Replace("$port", PortCB.Text);
 
                 // Starts the process and returns at once; the console box shows the issued
                 // command, not avrdude's output or result.
-                System.Diagnostics.Process.Start("cmd.exe", namePath);
-                ConsoleTB.Text = namePath;
+                System.Diagnostics.Process.Start("cmd.exe", arguments);
+                ConsoleTB.Text = arguments;
             }
             else
             {
